@@ -169,11 +169,10 @@ namespace SDMPro
             //Check For Update
             try
             {
-                // C# binds && tighter than ||, so this reads (Auto is not "0" and Login is set) or
-                // a user is logged in. Login has been cleared above on the normal path, so in
-                // practice the check starts whenever a user is logged in, whatever the Auto
-                // setting.
-                if (ini.IniReadValue("Update", "Auto") != "0" && Login != null || UserPolicies.IsLoggedIn)
+                // Auto is not "0", and Login is set or a user is logged in. Login has been cleared
+                // above on the normal path, so in practice the check starts when a user is logged
+                // in and Auto is not "0".
+                if (ini.IniReadValue("Update", "Auto") != "0" && (Login != null || UserPolicies.IsLoggedIn))
                 {
                     // At most one update-check thread runs at a time.
                     if (m_WorkerThread != null && m_WorkerThread.IsAlive) return;
@@ -1121,10 +1120,10 @@ namespace SDMPro
                 //Check For Update
                 try
                 {
-                    // Same binding as in Load: (Auto is not "0" and no login dialog is open) or a
+                    // Same grouping as in Load: Auto is not "0", and no login dialog is open or a
                     // user is logged in. While this is false, isCheckUpdate stays true and the
                     // test repeats on every tick.
-                    if (ini.IniReadValue("Update", "Auto") != "0" && Login == null || UserPolicies.IsLoggedIn)
+                    if (ini.IniReadValue("Update", "Auto") != "0" && (Login == null || UserPolicies.IsLoggedIn))
                     {
                         // Returning here leaves isCheckUpdate set, so a later tick tries again
                         // once the running check has ended.

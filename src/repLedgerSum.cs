@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace SDMPro
+{
+    public partial class repLedgerSum : Form
+    {
+    }
+}
