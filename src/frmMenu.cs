@@ -668,7 +668,9 @@ namespace SDMPro
             {
                 WebClient web = new WebClient();
                 web.Headers.Add("user-agent", "MyRSSReader/1.0");
-                XmlReader xmlReader = XmlReader.Create(web.OpenRead(Syrodex.UpdatexmlFileUrl));
+                // CloseInput lets Close below end the response, which otherwise keeps holding one of
+                // the few connections allowed to the feed's host.
+                XmlReader xmlReader = XmlReader.Create(web.OpenRead(Syrodex.UpdatexmlFileUrl), new XmlReaderSettings { CloseInput = true });
                 xmlReader.MoveToContent();
                 String elementName = "";
                 System.Version latestVersion = null;

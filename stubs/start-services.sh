@@ -7,3 +7,5 @@ for i in $(seq 30); do mysqladmin ping >/dev/null 2>&1 && break; sleep 1; done
 mysql -e "CREATE DATABASE IF NOT EXISTS sdmpro; CREATE USER IF NOT EXISTS 'sdmpro'@'localhost' IDENTIFIED BY 'sdmpro'; GRANT ALL ON sdmpro.* TO 'sdmpro'@'localhost';"
 mysql sdmpro < src/sql/schema.sql
 pgrep -x Xvfb >/dev/null || (Xvfb :99 -screen 0 1280x800x24 >/dev/null 2>&1 &)
+pgrep -f licence_server.py >/dev/null || (python3 stubs/licence_server.py 8091 >/tmp/licence_server.log 2>&1 &)
+pgrep -f "http.server 8093" >/dev/null || (python3 -m http.server 8093 --bind localhost -d stubs/update >/tmp/update_feed.log 2>&1 &)

@@ -77,6 +77,7 @@ namespace SDMPro.Tests
         [Fact]
         public void LoginToAnUnreachableDatabaseIsToldAndOffersSettings()
         {
+            UserPolicies.IsLoggedIn = false;
             DBConnection good = Program.Connection;
             Ui.Ini.IniWriteValue("Database", "Database", "nosuchdatabase");
             Program.Connection = new DBConnection();

@@ -1,0 +1,119 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Microsoft.Win32;
+using Xunit;
+
+namespace SDMPro.Tests
+{
+    public class HelpTests
+    {
+        private static void Pump(double seconds, Func<bool> until)
+        {
+            DateTime end = DateTime.Now.AddSeconds(seconds);
+            while (DateTime.Now < end && !until())
+                Application.DoEvents();
+        }
+
+        [Fact]
+        public void OlderDataVerIsUpgradedToTheProgramsVersion()
+        {
+            Ui.Query("UPDATE DataVer SET Version = '0.9'");
+            Ui.OpenMenu().Close();
+            Assert.Equal("1.0.0.0", Ui.Query("SELECT Version FROM DataVer").Rows[0][0]);
+        }
+
+        [Fact]
+        public void AutomaticCheckOffersTheNewerVersionAndDownloadsIt()
+        {
+            Ui.Ini.IniWriteValue("Update", "Auto", "1");
+            frmMenu menu = Ui.OpenMenu();
+            Ui.Ini.IniWriteValue("Update", "Auto", "0");
+            Pump(10, () => menu.MdiChildren.Length > 0);
+            DownloadConfirm offer = (DownloadConfirm)menu.MdiChildren.Single();
+            Assert.Equal("Installed version: 1.0.0.0", offer.lblInstalled.Text);
+            Assert.Equal("Offered version: 1.1.0.0", offer.lblOffered.Text);
+            offer.btnDownload.PerformClick();
+            string file = Path.Combine(Path.GetTempPath(), "SDMProSetup-1.1.0.0.txt");
+            Assert.Equal("The installer was downloaded to " + file, offer.lblMessage.Text);
+            Assert.Contains("installer", File.ReadAllText(file));
+            Ui.Run(menu.Close, null, DialogResult.Yes);
+        }
+
+        [Fact]
+        public void AutoZeroStopsTheCheckAndANotNewerFeedIsSaidSo()
+        {
+            frmMenu menu = Ui.OpenMenu();
+            Pump(1.5, () => false);
+            Assert.Empty(menu.MdiChildren);
+            string feed = Path.GetTempFileName();
+            File.WriteAllText(feed, "<appinfo><version>1.0.0.0</version><installer>http://localhost:8093/x</installer></appinfo>");
+            string url = Ui.Ini.IniReadValue("Update", "Url");
+            Ui.Ini.IniWriteValue("Update", "Url", new Uri(feed).AbsoluteUri);
+            Ui.Click(menu, "checkUpdateToolStripMenuItem");
+            Ui.Ini.IniWriteValue("Update", "Url", url);
+            DownloadConfirm offer = (DownloadConfirm)menu.MdiChildren.Single();
+            Assert.Equal("You have the latest version.", offer.lblMessage.Text);
+            Assert.False(offer.btnDownload.Enabled);
+            Ui.Run(menu.Close, null, DialogResult.Yes);
+        }
+
+        [Fact]
+        public void RegisterTellsAnEmptyKeyAndTheServersRefusal()
+        {
+            frmMenu menu = Ui.OpenMenu();
+            var texts = Ui.Run(() => Ui.Click(menu, "registerToolStripMenuItem"), form =>
+            {
+                RegSoft reg = form as RegSoft;
+                if (reg == null)
+                    return false;
+                reg.BeginInvoke((Action)(() =>
+                {
+                    reg.btnRegister.PerformClick();
+                    reg.txtKey.Text = "ABCD-1234";
+                    reg.btnRegister.PerformClick();
+                    reg.Close();
+                }));
+                return true;
+            });
+            Assert.Equal(new[] { "Please enter the registration key.", "Registration refused: Refused" }, texts);
+            Assert.False(UserPolicies.isRegister);
+            Assert.Equal("", Syrodex.StoredKey());
+            menu.Close();
+        }
+
+        [Fact]
+        public void AStoredRegistrationIsCheckedAtStartAndClearedWhenRefused()
+        {
+            RegistryKey key = Registry.CurrentUser.CreateSubKey(Syrodex.RegistryPath + "\\RegInfo");
+            key.SetValue("Key", "ABCD-1234");
+            key.SetValue("ProPlus", "Yes");
+            key.Close();
+            frmMenu menu = Ui.OpenMenu();
+            Assert.Equal("SDMPro - [Unregistered] (v1.0.0.0)", menu.Text);
+            Assert.Equal("", Syrodex.StoredKey());
+            Assert.False(UserPolicies.isProPlus);
+            menu.Close();
+        }
+
+        [Fact]
+        public void AboutShowsTheAssemblyAndTheDeveloperLinkStartsTheBrowser()
+        {
+            frmAbout about = new frmAbout();
+            Assert.Equal("SDMPro", about.lblTitle.Text);
+            Assert.Equal("Version 1.0.0.0", about.lblVersion.Text);
+            Assert.Equal("Syrodex Solrinia", about.lblCompany.Text);
+            Assert.Equal("Shipping Documentation Management Professional", about.lblDescription.Text);
+            string stubs = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../../stubs"));
+            Environment.SetEnvironmentVariable("PATH", stubs + ":" + Environment.GetEnvironmentVariable("PATH"));
+            string log = Path.GetTempFileName();
+            Environment.SetEnvironmentVariable("IEXPLORE_LOG", log);
+            frmMenu menu = Ui.OpenMenu();
+            Ui.Click(menu, "lblDevelopby");
+            Pump(5, () => File.ReadAllText(log) != "");
+            Assert.Equal("mailto:developer@softwarevendor.example", File.ReadAllText(log).Trim());
+            menu.Close();
+        }
+    }
+}
