@@ -1,8 +1,9 @@
-using System.Windows.Forms;
-
 namespace SDMPro
 {
-    public partial class frmEntryType : Form
+    public class frmEntryType : frmNameMaster
     {
+        public frmEntryType() : base("EntryType", "ID", "Name", "Entry Type")
+        {
+        }
     }
 }

@@ -1,8 +1,9 @@
-using System.Windows.Forms;
-
 namespace SDMPro
 {
-    public partial class frmGroups : Form
+    public class frmGroups : frmNameMaster
     {
+        public frmGroups() : base("AcGroup", "GroupID", "GroupName", "Group")
+        {
+        }
     }
 }

@@ -1,8 +1,9 @@
-using System.Windows.Forms;
-
 namespace SDMPro
 {
-    public partial class frmPortName : Form
+    public class frmPortName : frmNameMaster
     {
+        public frmPortName() : base("Port", "ID", "Name", "Port")
+        {
+        }
     }
 }

@@ -1,8 +1,9 @@
-using System.Windows.Forms;
-
 namespace SDMPro
 {
-    public partial class frmUnits : Form
+    public class frmUnits : frmNameMaster
     {
+        public frmUnits() : base("Units", "ID", "Name", "Unit")
+        {
+        }
     }
 }

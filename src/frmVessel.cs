@@ -1,8 +1,9 @@
-using System.Windows.Forms;
-
 namespace SDMPro
 {
-    public partial class frmVessel : Form
+    public class frmVessel : frmNameMaster
     {
+        public frmVessel() : base("Vessel", "ID", "Name", "Vessel")
+        {
+        }
     }
 }

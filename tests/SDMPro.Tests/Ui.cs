@@ -120,6 +120,34 @@ namespace SDMPro.Tests
             return menu;
         }
 
+        /// <summary>
+        /// Makes the grid's current row the first one whose column holds value.
+        /// </summary>
+        public static void Select(DataGridView grid, string column, object value)
+        {
+            foreach (DataGridViewRow row in grid.Rows)
+                if (row.Cells[column].Value.ToString() == value.ToString())
+                {
+                    grid.CurrentCell = row.Cells[column];
+                    return;
+                }
+            throw new ArgumentException(value + " is not in the grid");
+        }
+
+        /// <summary>
+        /// A name that no earlier run has used.
+        /// </summary>
+        public static string Unique(string prefix)
+        {
+            return prefix + " " + Guid.NewGuid().ToString("N").Substring(0, 8);
+        }
+
+        public static object Scalar(string sql, params object[] values)
+        {
+            DataTable table = Query(sql, values);
+            return table.Rows.Count == 0 ? null : table.Rows[0][0];
+        }
+
         public static DataTable Query(string sql, params object[] values)
         {
             return Program.Connection.Query(sql, values);

@@ -1,0 +1,38 @@
+using System.Windows.Forms;
+
+namespace SDMPro
+{
+    /// <summary>
+    /// Fills pick lists from queries that return ID and Name columns.
+    /// </summary>
+    public static class Lookup
+    {
+        public static void Fill(ComboBox combo, string sql)
+        {
+            combo.DisplayMember = "Name";
+            combo.ValueMember = "ID";
+            combo.DataSource = Program.Connection.Query(sql);
+            combo.SelectedIndex = -1;
+        }
+
+        /// <summary>
+        /// Keeps the grid's key columns (named ID or ending in ID) hidden whenever it is bound.
+        /// </summary>
+        public static void HideIDs(DataGridView grid)
+        {
+            grid.DataBindingComplete += (sender, e) =>
+            {
+                foreach (DataGridViewColumn column in grid.Columns)
+                    column.Visible = !column.Name.EndsWith("ID");
+            };
+        }
+
+        /// <summary>
+        /// The selected ID, or null when nothing is selected.
+        /// </summary>
+        public static object Value(ComboBox combo)
+        {
+            return combo.SelectedIndex < 0 ? null : combo.SelectedValue;
+        }
+    }
+}
