@@ -28,6 +28,30 @@ namespace SDMPro
         }
 
         /// <summary>
+        /// False, after telling the user and focusing the box, when the box is empty.
+        /// </summary>
+        public static bool Required(Control box, string what)
+        {
+            if (box.Text.Trim() != "")
+                return true;
+            MessageBox.Show("Please enter the " + what + ".", box.FindForm().Text);
+            box.Focus();
+            return false;
+        }
+
+        /// <summary>
+        /// False, after telling the user and focusing the box, when the box holds no number.
+        /// </summary>
+        public static bool Number(TextBox box, string what, out decimal value)
+        {
+            if (decimal.TryParse(box.Text, out value))
+                return true;
+            MessageBox.Show("The " + what + " must be a number.", box.FindForm().Text);
+            box.Focus();
+            return false;
+        }
+
+        /// <summary>
         /// The selected ID, or null when nothing is selected.
         /// </summary>
         public static object Value(ComboBox combo)

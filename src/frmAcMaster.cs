@@ -42,18 +42,8 @@ namespace SDMPro
         private void btnSave_Click(object sender, EventArgs e)
         {
             decimal opBalance;
-            if (txtName.Text.Trim() == "")
-            {
-                MessageBox.Show("Please enter the account name.", Text);
-                txtName.Focus();
+            if (!Lookup.Required(txtName, "account name") || !Lookup.Number(txtOpBalance, "opening balance", out opBalance))
                 return;
-            }
-            if (!decimal.TryParse(txtOpBalance.Text, out opBalance))
-            {
-                MessageBox.Show("The opening balance must be a number.", Text);
-                txtOpBalance.Focus();
-                return;
-            }
             if (editID == null)
                 Program.Connection.Execute("INSERT INTO Account (AcName, GroupID, Address, Mobile, Email, OpBalance) VALUES (?, ?, ?, ?, ?, ?)",
                     txtName.Text.Trim(), Lookup.Value(cmbGroup), txtAddress.Text, txtMobile.Text.Trim(), txtEmail.Text.Trim(), opBalance);

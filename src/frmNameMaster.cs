@@ -39,12 +39,8 @@ namespace SDMPro
 
         private void btnSave_Click(object sender, EventArgs e)
         {
-            if (txtName.Text.Trim() == "")
-            {
-                MessageBox.Show("Please enter the name.", Text);
-                txtName.Focus();
+            if (!Lookup.Required(txtName, "name"))
                 return;
-            }
             if (editID == null)
                 Program.Connection.Execute("INSERT INTO " + table + " (" + nameColumn + ") VALUES (?)", txtName.Text.Trim());
             else

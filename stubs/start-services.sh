@@ -9,3 +9,4 @@ mysql sdmpro < src/sql/schema.sql
 pgrep -x Xvfb >/dev/null || (Xvfb :99 -screen 0 1280x800x24 >/dev/null 2>&1 &)
 pgrep -f licence_server.py >/dev/null || (python3 stubs/licence_server.py 8091 >/tmp/licence_server.log 2>&1 &)
 pgrep -f "http.server 8093" >/dev/null || (python3 -m http.server 8093 --bind localhost -d stubs/update >/tmp/update_feed.log 2>&1 &)
+pgrep -f "aiosmtpd" >/dev/null || (/usr/bin/python3 -u -m aiosmtpd -n -l localhost:2525 >/tmp/smtp.log 2>&1 &)
