@@ -38,7 +38,7 @@ namespace SDMPro.Tests
             string file = Path.Combine(Path.GetTempPath(), "SDMProSetup-1.1.0.0.txt");
             Assert.Equal("The installer was downloaded to " + file, offer.lblMessage.Text);
             Assert.Contains("installer", File.ReadAllText(file));
-            Ui.Run(menu.Close, null, DialogResult.Yes);
+            Ui.Close(menu);
         }
 
         [Fact]
@@ -56,7 +56,7 @@ namespace SDMPro.Tests
             DownloadConfirm offer = (DownloadConfirm)menu.MdiChildren.Single();
             Assert.Equal("You have the latest version.", offer.lblMessage.Text);
             Assert.False(offer.btnDownload.Enabled);
-            Ui.Run(menu.Close, null, DialogResult.Yes);
+            Ui.Close(menu);
         }
 
         [Fact]

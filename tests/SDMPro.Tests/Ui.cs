@@ -22,6 +22,7 @@ namespace SDMPro.Tests
             IniFile.DefaultPath = Path.GetTempFileName();
             File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "SDMPro.ini"), IniFile.DefaultPath, true);
             new IniFile().IniWriteValue("Update", "Auto", "0");
+            Application.SetUnhandledExceptionMode(UnhandledExceptionMode.ThrowException);
         }
 
         public static IniFile Ini { get { return new IniFile(); } }
@@ -146,6 +147,14 @@ namespace SDMPro.Tests
         {
             DataTable table = Query(sql, values);
             return table.Rows.Count == 0 ? null : table.Rows[0][0];
+        }
+
+        /// <summary>
+        /// Closes the main window, answering Yes when it asks because a child is open.
+        /// </summary>
+        public static void Close(frmMenu menu)
+        {
+            Run(menu.Close, null, DialogResult.Yes);
         }
 
         public static DataTable Query(string sql, params object[] values)
