@@ -24,11 +24,8 @@ public static class vitsolhlp
 
         int ts = -1, te = -1;
 
-        // Count is halved, so for "[[a]] [[b]]" two openings give n = 1 and only one slot is
-        // returned.
-        if (n > 0)
-            n = n / 2;
-        else
+        // One slot per opening: "[[a]] [[b]]" gives a and b.
+        if (n == 0)
             return null;
         string[] res = new string[n];
 
