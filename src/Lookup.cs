@@ -1,3 +1,4 @@
+using System.Data;
 using System.Windows.Forms;
 
 namespace SDMPro
@@ -49,6 +50,22 @@ namespace SDMPro
             MessageBox.Show("The " + what + " must be a number.", box.FindForm().Text);
             box.Focus();
             return false;
+        }
+
+        /// <summary>
+        /// Asks whether to delete the grid's current row, named by its nameColumn, and runs each
+        /// statement with the row's keyColumn; true when it was deleted.
+        /// </summary>
+        public static bool DeleteSelected(DataGridView grid, string what, string nameColumn, string keyColumn, params string[] statements)
+        {
+            if (grid.CurrentRow == null)
+                return false;
+            DataRowView row = (DataRowView)grid.CurrentRow.DataBoundItem;
+            if (MessageBox.Show("Delete " + what + row[nameColumn] + "?", grid.FindForm().Text, MessageBoxButtons.YesNo) != DialogResult.Yes)
+                return false;
+            foreach (string statement in statements)
+                Program.Connection.Execute(statement, row[keyColumn]);
+            return true;
         }
 
         /// <summary>

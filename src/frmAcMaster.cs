@@ -75,12 +75,8 @@ namespace SDMPro
 
         private void btnDelete_Click(object sender, EventArgs e)
         {
-            if (dgvList.CurrentRow == null)
+            if (!Lookup.DeleteSelected(dgvList, "", "AcName", "AcID", "DELETE FROM Account WHERE AcID = ?"))
                 return;
-            DataRowView row = (DataRowView)dgvList.CurrentRow.DataBoundItem;
-            if (MessageBox.Show("Delete " + row["AcName"] + "?", Text, MessageBoxButtons.YesNo) != DialogResult.Yes)
-                return;
-            Program.Connection.Execute("DELETE FROM Account WHERE AcID = ?", row["AcID"]);
             LoadList();
             btnNew_Click(sender, e);
         }

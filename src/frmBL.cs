@@ -87,12 +87,8 @@ namespace SDMPro
 
         private void btnDelete_Click(object sender, EventArgs e)
         {
-            if (dgvList.CurrentRow == null)
+            if (!Lookup.DeleteSelected(dgvList, "B/L ", "BLNo", "BLID", "DELETE FROM BL WHERE BLID = ?"))
                 return;
-            DataRowView row = (DataRowView)dgvList.CurrentRow.DataBoundItem;
-            if (MessageBox.Show("Delete B/L " + row["BLNo"] + "?", Text, MessageBoxButtons.YesNo) != DialogResult.Yes)
-                return;
-            Program.Connection.Execute("DELETE FROM BL WHERE BLID = ?", row["BLID"]);
             LoadList();
             btnNew_Click(sender, e);
         }

@@ -62,12 +62,8 @@ namespace SDMPro
 
         private void btnDelete_Click(object sender, EventArgs e)
         {
-            if (dgvList.CurrentRow == null)
+            if (!Lookup.DeleteSelected(dgvList, "DO ", "DONo", "DOID", "DELETE FROM DeliveryOrder WHERE DOID = ?"))
                 return;
-            DataRowView row = (DataRowView)dgvList.CurrentRow.DataBoundItem;
-            if (MessageBox.Show("Delete DO " + row["DONo"] + "?", Text, MessageBoxButtons.YesNo) != DialogResult.Yes)
-                return;
-            Program.Connection.Execute("DELETE FROM DeliveryOrder WHERE DOID = ?", row["DOID"]);
             LoadList();
             btnNew_Click(sender, e);
         }

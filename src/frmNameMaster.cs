@@ -60,12 +60,8 @@ namespace SDMPro
 
         private void btnDelete_Click(object sender, EventArgs e)
         {
-            if (dgvList.CurrentRow == null)
+            if (!Lookup.DeleteSelected(dgvList, "", "Name", "ID", "DELETE FROM " + table + " WHERE " + idColumn + " = ?"))
                 return;
-            DataRowView row = (DataRowView)dgvList.CurrentRow.DataBoundItem;
-            if (MessageBox.Show("Delete " + row["Name"] + "?", Text, MessageBoxButtons.YesNo) != DialogResult.Yes)
-                return;
-            Program.Connection.Execute("DELETE FROM " + table + " WHERE " + idColumn + " = ?", row["ID"]);
             LoadList();
             btnNew_Click(sender, e);
         }

@@ -84,12 +84,8 @@ namespace SDMPro
 
         private void btnDelete_Click(object sender, EventArgs e)
         {
-            if (dgvList.CurrentRow == null)
+            if (!Lookup.DeleteSelected(dgvList, "", "PRNo", "PRID", "DELETE FROM PaymentReceipt WHERE PRID = ?"))
                 return;
-            DataRowView row = (DataRowView)dgvList.CurrentRow.DataBoundItem;
-            if (MessageBox.Show("Delete " + row["PRType"] + " " + row["PRNo"] + "?", Text, MessageBoxButtons.YesNo) != DialogResult.Yes)
-                return;
-            Program.Connection.Execute("DELETE FROM PaymentReceipt WHERE PRID = ?", row["PRID"]);
             LoadList();
             btnNew_Click(sender, e);
         }

@@ -96,12 +96,8 @@ namespace SDMPro
 
         private void btnDelete_Click(object sender, EventArgs e)
         {
-            if (dgvList.CurrentRow == null)
+            if (!Lookup.DeleteSelected(dgvList, "voucher ", "VoucherNo", "VoucherID", "DELETE FROM Voucher WHERE VoucherID = ?"))
                 return;
-            DataRowView row = (DataRowView)dgvList.CurrentRow.DataBoundItem;
-            if (MessageBox.Show("Delete voucher " + row["VoucherNo"] + "?", Text, MessageBoxButtons.YesNo) != DialogResult.Yes)
-                return;
-            Program.Connection.Execute("DELETE FROM Voucher WHERE VoucherID = ?", row["VoucherID"]);
             LoadList();
             btnNew_Click(sender, e);
         }

@@ -88,13 +88,8 @@ namespace SDMPro
 
         private void btnDelete_Click(object sender, EventArgs e)
         {
-            if (dgvList.CurrentRow == null)
+            if (!Lookup.DeleteSelected(dgvList, "user ", "UserName", "UserID", "DELETE FROM UserRights WHERE UserID = ?", "DELETE FROM UserAccount WHERE UserID = ?"))
                 return;
-            DataRowView row = (DataRowView)dgvList.CurrentRow.DataBoundItem;
-            if (MessageBox.Show("Delete user " + row["UserName"] + "?", Text, MessageBoxButtons.YesNo) != DialogResult.Yes)
-                return;
-            Program.Connection.Execute("DELETE FROM UserRights WHERE UserID = ?", row["UserID"]);
-            Program.Connection.Execute("DELETE FROM UserAccount WHERE UserID = ?", row["UserID"]);
             LoadList();
             btnNew_Click(sender, e);
         }
