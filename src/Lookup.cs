@@ -8,6 +8,8 @@ namespace SDMPro
     /// </summary>
     public static class Lookup
     {
+        public const string Accounts = "SELECT AcID AS ID, AcName AS Name FROM Account ORDER BY AcName";
+
         public static void Fill(ComboBox combo, string sql)
         {
             combo.DisplayMember = "Name";

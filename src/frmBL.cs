@@ -22,8 +22,8 @@ namespace SDMPro
             Lookup.Fill(cmbVessel, "SELECT ID, Name FROM Vessel ORDER BY Name");
             Lookup.Fill(cmbLoadPort, "SELECT ID, Name FROM Port ORDER BY Name");
             Lookup.Fill(cmbDischargePort, "SELECT ID, Name FROM Port ORDER BY Name");
-            Lookup.Fill(cmbShipper, "SELECT AcID AS ID, AcName AS Name FROM Account ORDER BY AcName");
-            Lookup.Fill(cmbConsignee, "SELECT AcID AS ID, AcName AS Name FROM Account ORDER BY AcName");
+            Lookup.Fill(cmbShipper, Lookup.Accounts);
+            Lookup.Fill(cmbConsignee, Lookup.Accounts);
             Lookup.Fill(cmbUnit, "SELECT ID, Name FROM Units ORDER BY Name");
         }
 

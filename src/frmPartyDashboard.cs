@@ -12,7 +12,7 @@ namespace SDMPro
         public frmPartyDashboard()
         {
             InitializeComponent();
-            Lookup.Fill(cmbParty, "SELECT AcID AS ID, AcName AS Name FROM Account ORDER BY AcName");
+            Lookup.Fill(cmbParty, Lookup.Accounts);
         }
 
         private void cmbParty_SelectedIndexChanged(object sender, EventArgs e)
@@ -22,8 +22,7 @@ namespace SDMPro
                 return;
             decimal balance = Convert.ToDecimal(Program.Connection.Query("SELECT a.OpBalance + COALESCE((SELECT SUM(Debit - Credit) FROM LedgerEntry WHERE AcID = a.AcID), 0) FROM Account a WHERE a.AcID = ?", party).Rows[0][0]);
             txtBalance.Text = balance.ToString("0.00");
-            dgvBills.DataSource = Program.Connection.Query("SELECT v.VoucherNo, v.VDate, v.Amount + v.TaxAmount AS BillAmount, v.Amount + v.TaxAmount - COALESCE(SUM(p.Amount), 0) AS Due FROM Voucher v " +
-                "LEFT JOIN PaymentReceipt p ON p.VoucherID = v.VoucherID AND p.PRType = 'Receipt' WHERE v.DrAcID = ? GROUP BY v.VoucherID, v.VoucherNo, v.VDate, v.Amount, v.TaxAmount HAVING Due > 0 ORDER BY v.VDate", party);
+            dgvBills.DataSource = Program.Connection.Query("SELECT VoucherNo, VDate, BillAmount, Due FROM BillDue WHERE DrAcID = ? AND Due > 0 ORDER BY VDate", party);
             dgvCheques.DataSource = Program.Connection.Query("SELECT PRType, PRNo, ChequeNo, ChequeDate, Amount FROM PaymentReceipt WHERE AcID = ? AND ChequeNo <> '' AND ChequeDate IS NOT NULL ORDER BY ChequeDate", party);
         }
 

@@ -19,8 +19,8 @@ namespace SDMPro
 
         private void FillLists()
         {
-            Lookup.Fill(cmbParty, "SELECT AcID AS ID, AcName AS Name FROM Account ORDER BY AcName");
-            Lookup.Fill(cmbCashBank, "SELECT AcID AS ID, AcName AS Name FROM Account ORDER BY AcName");
+            Lookup.Fill(cmbParty, Lookup.Accounts);
+            Lookup.Fill(cmbCashBank, Lookup.Accounts);
             Lookup.Fill(cmbVoucher, "SELECT VoucherID AS ID, VoucherNo AS Name FROM Voucher ORDER BY VoucherNo");
         }
 

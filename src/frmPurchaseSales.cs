@@ -25,8 +25,8 @@ namespace SDMPro
         private void FillLists()
         {
             Lookup.Fill(cmbType, "SELECT ID, Name FROM EntryType ORDER BY Name");
-            Lookup.Fill(cmbDrAccount, "SELECT AcID AS ID, AcName AS Name FROM Account ORDER BY AcName");
-            Lookup.Fill(cmbCrAccount, "SELECT AcID AS ID, AcName AS Name FROM Account ORDER BY AcName");
+            Lookup.Fill(cmbDrAccount, Lookup.Accounts);
+            Lookup.Fill(cmbCrAccount, Lookup.Accounts);
             Lookup.Fill(cmbBL, "SELECT BLID AS ID, BLNo AS Name FROM BL ORDER BY BLNo");
         }
 

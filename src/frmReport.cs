@@ -27,7 +27,7 @@ namespace SDMPro
             lblParty.Text = label;
             lblParty.Visible = cmbParty.Visible = true;
             partyRequired = required;
-            Lookup.Fill(cmbParty, "SELECT AcID AS ID, AcName AS Name FROM Account ORDER BY AcName");
+            Lookup.Fill(cmbParty, Lookup.Accounts);
         }
 
         protected virtual DataTable Build(DateTime from, DateTime to, object party)

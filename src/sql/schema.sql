@@ -20,6 +20,11 @@ SELECT VDate AS EntryDate, DrAcID AS AcID, VoucherNo AS RefNo, Narration AS Part
 UNION ALL SELECT VDate, CrAcID, VoucherNo, Narration, 0, Amount + TaxAmount FROM Voucher
 UNION ALL SELECT PRDate, AcID, PRNo, PRType, IF(PRType = 'Payment', Amount, 0), IF(PRType = 'Receipt', Amount, 0) FROM PaymentReceipt
 UNION ALL SELECT PRDate, CashBankAcID, PRNo, PRType, IF(PRType = 'Receipt', Amount, 0), IF(PRType = 'Payment', Amount, 0) FROM PaymentReceipt;
+-- A bill is a voucher, owed by its debit account; the receipts that name it settle it.
+CREATE OR REPLACE VIEW BillDue AS
+SELECT v.VoucherID, v.VoucherNo, v.VDate, v.DrAcID, v.Amount + v.TaxAmount AS BillAmount, COALESCE(SUM(p.Amount), 0) AS Received,
+v.Amount + v.TaxAmount - COALESCE(SUM(p.Amount), 0) AS Due FROM Voucher v LEFT JOIN PaymentReceipt p ON p.VoucherID = v.VoucherID AND p.PRType = 'Receipt'
+GROUP BY v.VoucherID, v.VoucherNo, v.VDate, v.DrAcID, v.Amount, v.TaxAmount;
 INSERT INTO DataVer (Version) SELECT '1.0.0.0' FROM DUAL WHERE NOT EXISTS (SELECT * FROM DataVer);
 INSERT INTO Company (CompanyName) SELECT 'My Shipping Agency' FROM DUAL WHERE NOT EXISTS (SELECT * FROM Company);
 INSERT INTO UserAccount (UserName, FullName, Password, IsAdmin) SELECT 'admin', 'Administrator', 'admin', 1 FROM DUAL WHERE NOT EXISTS (SELECT * FROM UserAccount WHERE UserName = 'admin');
