@@ -9,13 +9,6 @@ namespace SDMPro.Tests
 {
     public class HelpTests
     {
-        private static void Pump(double seconds, Func<bool> until)
-        {
-            DateTime end = DateTime.Now.AddSeconds(seconds);
-            while (DateTime.Now < end && !until())
-                Application.DoEvents();
-        }
-
         [Fact]
         public void OlderDataVerIsUpgradedToTheProgramsVersion()
         {
@@ -30,7 +23,7 @@ namespace SDMPro.Tests
             Ui.Ini.IniWriteValue("Update", "Auto", "1");
             frmMenu menu = Ui.OpenMenu();
             Ui.Ini.IniWriteValue("Update", "Auto", "0");
-            Pump(10, () => menu.MdiChildren.Length > 0);
+            Ui.Pump(() => menu.MdiChildren.Length > 0);
             DownloadConfirm offer = (DownloadConfirm)menu.MdiChildren.Single();
             Assert.Equal("Installed version: 1.0.0.0", offer.lblInstalled.Text);
             Assert.Equal("Offered version: 1.1.0.0", offer.lblOffered.Text);
@@ -45,8 +38,10 @@ namespace SDMPro.Tests
         public void AutoZeroStopsTheCheckAndANotNewerFeedIsSaidSo()
         {
             frmMenu menu = Ui.OpenMenu();
-            Pump(1.5, () => false);
-            Assert.Empty(menu.MdiChildren);
+            ToolStripStatusLabel clock = Ui.Get<ToolStripStatusLabel>(menu, "lblTime");
+            string time = clock.Text;
+            Ui.Pump(() => clock.Text != time);
+            Assert.Null(Ui.Get(menu, "m_WorkerThread"));
             string feed = Path.GetTempFileName();
             File.WriteAllText(feed, "<appinfo><version>1.0.0.0</version><installer>http://localhost:8093/x</installer></appinfo>");
             string url = Ui.Ini.IniReadValue("Update", "Url");
@@ -100,18 +95,22 @@ namespace SDMPro.Tests
         [Fact]
         public void AboutShowsTheAssemblyAndTheDeveloperLinkStartsTheBrowser()
         {
-            frmAbout about = new frmAbout();
-            Assert.Equal("SDMPro", about.lblTitle.Text);
-            Assert.Equal("Version 1.0.0.0", about.lblVersion.Text);
-            Assert.Equal("Syrodex Solrinia", about.lblCompany.Text);
-            Assert.Equal("Shipping Documentation Management Professional", about.lblDescription.Text);
+            frmMenu menu = Ui.OpenMenu();
+            string[] shown = null;
+            Ui.Run(() => Ui.Click(menu, "aboutToolStripMenuItem"), form =>
+            {
+                frmAbout about = (frmAbout)form;
+                shown = new[] { about.lblTitle.Text, about.lblVersion.Text, about.lblCompany.Text, about.lblDescription.Text };
+                about.Close();
+                return true;
+            });
+            Assert.Equal(new[] { "SDMPro", "Version 1.0.0.0", "Syrodex Solrinia", "Shipping Documentation Management Professional" }, shown);
             string stubs = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../../stubs"));
             Environment.SetEnvironmentVariable("PATH", stubs + ":" + Environment.GetEnvironmentVariable("PATH"));
             string log = Path.GetTempFileName();
             Environment.SetEnvironmentVariable("IEXPLORE_LOG", log);
-            frmMenu menu = Ui.OpenMenu();
             Ui.Click(menu, "lblDevelopby");
-            Pump(5, () => File.ReadAllText(log) != "");
+            Ui.Pump(() => File.ReadAllText(log) != "");
             Assert.Equal("mailto:developer@softwarevendor.example", File.ReadAllText(log).Trim());
             menu.Close();
         }

@@ -23,20 +23,20 @@ namespace SDMPro.Tests
                 Ui.Click(menu, master[0]);
                 frmNameMaster form = (frmNameMaster)menu.ActiveMdiChild;
                 string count = "SELECT COUNT(*) FROM " + master[1] + " WHERE " + master[2] + " = ?";
-                Assert.Equal("Please enter the name.", Ui.Run(() => Ui.Click(menu, "btnSave")).Single());
+                Assert.Equal("Please enter the name.", Ui.Run(() => Ui.Click(form, "btnSave")).Single());
                 string name = Ui.Unique("Alpha"), renamed = Ui.Unique("Beta");
                 form.txtName.Text = name;
-                Ui.Click(menu, "btnSave");
+                Ui.Click(form, "btnSave");
                 Assert.Equal(1L, System.Convert.ToInt64(Ui.Scalar(count, name)));
                 Ui.Select(form.dgvList, "Name", name);
-                Ui.Click(menu, "btnEdit");
+                Ui.Click(form, "btnEdit");
                 form.txtName.Text = renamed;
-                Ui.Click(menu, "btnSave");
+                Ui.Click(form, "btnSave");
                 Assert.Equal(0L, System.Convert.ToInt64(Ui.Scalar(count, name)));
                 Ui.Select(form.dgvList, "Name", renamed);
-                Ui.Run(() => Ui.Click(menu, "btnDelete"), null, DialogResult.Yes);
+                Ui.Run(() => Ui.Click(form, "btnDelete"), null, DialogResult.Yes);
                 Assert.Equal(0L, System.Convert.ToInt64(Ui.Scalar(count, renamed)));
-                Ui.Click(menu, "btnClose");
+                Ui.Click(form, "btnClose");
             }
             menu.Close();
         }

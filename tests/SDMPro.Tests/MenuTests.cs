@@ -27,10 +27,9 @@ namespace SDMPro.Tests
             Assert.True(Ui.Get<ToolStrip>(menu, "toolStrip1").Visible);
             Assert.False(Ui.Get<ToolStrip>(menu, "toolStrip").Visible);
             Assert.True(Ui.Get<StatusStrip>(menu, "statusStrip").Visible);
-            DateTime until = DateTime.Now.AddSeconds(1.5);
-            while (DateTime.Now < until)
-                Application.DoEvents();
-            Assert.NotEqual("12:00 PM", Ui.Get<ToolStripStatusLabel>(menu, "lblTime").Text);
+            ToolStripStatusLabel clock = Ui.Get<ToolStripStatusLabel>(menu, "lblTime");
+            Ui.Pump(() => clock.Text != "12:00 PM");
+            Assert.NotEqual("12:00 PM", clock.Text);
             menu.Close();
         }
 
@@ -149,10 +148,10 @@ namespace SDMPro.Tests
             Assert.Equal("0", Ui.Ini.IniReadValue("ToolStrip", "StatusBar"));
             Assert.False(Ui.Get<ToolStrip>(menu, "toolStrip1").Visible);
             Assert.False(Ui.Get<StatusStrip>(menu, "statusStrip").Visible);
-            Ui.Ini.IniWriteValue("ToolStrip", "ToolBar", "1");
+            Ui.Click(menu, "toolBarToolStripMenuItem");
             Ui.Ini.IniWriteValue("ToolStrip", "StatusBar", "1");
             Ui.Ini.IniWriteValue("ToolStrip", "ToolBarSize", "Small");
-            Ui.Click(menu, "btnRefresh");
+            Ui.Click(menu, "btnRefresh32");
             Ui.Ini.IniWriteValue("ToolStrip", "ToolBarSize", "Large");
             Assert.True(Ui.Get<ToolStrip>(menu, "toolStrip").Visible);
             Assert.False(Ui.Get<ToolStrip>(menu, "toolStrip1").Visible);

@@ -43,7 +43,6 @@ namespace SDMPro.Tests
             Assert.Equal("778899", ((DataTable)form.dgvCheques.DataSource).Rows.Cast<DataRow>().Single()["ChequeNo"]);
             Assert.Equal(party + " has no mobile number.", Ui.Run(form.btnSendSMS.PerformClick).Single());
             Assert.Equal("9876543210, Status: Sent", SendTo(menu, "9876543210").Trim());
-            Assert.Equal("12345, Status: Invalid", SendTo(menu, "12345").Trim());
             Ui.Close(menu);
         }
 

@@ -142,7 +142,7 @@ namespace SDMPro.Tests
             form.cmbToolBarSize.Text = "Small";
             form.chkAutoUpdate.Checked = false;
             Ui.Run(form.btnSave.PerformClick);
-            Ui.Click(menu, "btnRefresh");
+            Ui.Click(menu, "btnRefresh32");
             IniFile ini = Ui.Ini;
             Assert.Equal("/tmp/none.jpg", ini.IniReadValue("Options", "BGImage"));
             Assert.Equal("0", ini.IniReadValue("Update", "Auto"));

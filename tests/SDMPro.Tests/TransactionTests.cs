@@ -100,13 +100,11 @@ namespace SDMPro.Tests
             form.btnSave.PerformClick();
             Assert.Equal(new object[] { 1000m, 18m, 180m, DBNull.Value }, Ui.Query("SELECT Amount, TaxRate, TaxAmount, BLID FROM Voucher WHERE VoucherNo = ?", no).Rows[0].ItemArray);
             Ui.Select(form.dgvList, "VoucherNo", no);
-            Assert.Equal(party + " has no email address.", Ui.Run(() => Ui.Click(menu, "btnEmail")).Single());
+            Assert.Equal(party + " has no email address.", Ui.Run(form.btnEmail.PerformClick).Single());
             string email = Guid.NewGuid().ToString("N") + "@party.test";
             Ui.Query("UPDATE Account SET Email = ? WHERE AcName = ?", email, party);
             Assert.Equal("Invoice " + no + " was mailed to " + email + ".", Ui.Run(form.btnEmail.PerformClick).Single());
-            DateTime until = DateTime.Now.AddSeconds(5);
-            while (!File.ReadAllText("/tmp/smtp.log").Contains(email) && DateTime.Now < until)
-                System.Threading.Thread.Sleep(100);
+            Ui.Pump(() => File.ReadAllText("/tmp/smtp.log").Contains(email));
             string log = File.ReadAllText("/tmp/smtp.log");
             string mail = log.Substring(log.IndexOf("To: " + email));
             Assert.Contains("filename=\"Invoice-" + no + ".txt\"", mail);

@@ -60,6 +60,19 @@ namespace SDMPro.Tests
             return texts;
         }
 
+        /// <summary>
+        /// Processes the program's messages until the condition holds, for at most a minute.
+        /// </summary>
+        public static void Pump(Func<bool> until)
+        {
+            DateTime end = DateTime.Now.AddSeconds(60);
+            while (DateTime.Now < end && !until())
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(10);
+            }
+        }
+
         public static object Get(object owner, string field)
         {
             for (Type t = owner.GetType(); t != null; t = t.BaseType)
