@@ -30,8 +30,9 @@ namespace SDMPro
                 Version offered = new Version(feed.SelectSingleNode("/appinfo/version").InnerText.Trim());
                 installerUrl = feed.SelectSingleNode("/appinfo/installer").InnerText.Trim();
                 lblOffered.Text = "Offered version: " + offered;
-                btnDownload.Enabled = offered > installed;
-                lblMessage.Text = btnDownload.Enabled ? "A newer version is available." : "You have the latest version.";
+                bool newer = offered > installed;
+                btnDownload.Enabled = newer;
+                lblMessage.Text = newer ? "A newer version is available." : "You have the latest version.";
             }
             catch (Exception ex)
             {

@@ -31,6 +31,7 @@ namespace SDMPro
             this.dgvCheques = new DataGridView();
             this.SuspendLayout();
             this.lblParty.Location = new Point(12, 15);
+            this.lblParty.Size = new Size(55, 20);
             this.lblParty.Text = "Party";
             this.cmbParty.DropDownStyle = ComboBoxStyle.DropDownList;
             this.cmbParty.Location = new Point(70, 12);
@@ -46,12 +47,14 @@ namespace SDMPro
             this.btnSendSMS.Text = "Send &SMS";
             this.btnSendSMS.Click += new System.EventHandler(this.btnSendSMS_Click);
             this.lblBills.Location = new Point(12, 45);
+            this.lblBills.Size = new Size(100, 20);
             this.lblBills.Text = "Unpaid Bills";
             this.dgvBills.AllowUserToAddRows = false;
             this.dgvBills.Location = new Point(12, 65);
             this.dgvBills.ReadOnly = true;
             this.dgvBills.Size = new Size(523, 130);
             this.lblCheques.Location = new Point(12, 205);
+            this.lblCheques.Size = new Size(100, 20);
             this.lblCheques.Text = "Cheques";
             this.dgvCheques.AllowUserToAddRows = false;
             this.dgvCheques.Location = new Point(12, 225);

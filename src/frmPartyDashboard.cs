@@ -19,7 +19,11 @@ namespace SDMPro
         {
             object party = Lookup.Value(cmbParty);
             if (party == null)
+            {
+                txtBalance.Clear();
+                dgvBills.DataSource = dgvCheques.DataSource = null;
                 return;
+            }
             decimal balance = Convert.ToDecimal(Program.Connection.Query("SELECT a.OpBalance + COALESCE((SELECT SUM(Debit - Credit) FROM LedgerEntry WHERE AcID = a.AcID), 0) FROM Account a WHERE a.AcID = ?", party).Rows[0][0]);
             txtBalance.Text = balance.ToString("0.00");
             dgvBills.DataSource = Program.Connection.Query("SELECT VoucherNo, VDate, BillAmount, Due FROM BillDue WHERE DrAcID = ? AND Due > 0 ORDER BY VDate", party);

@@ -20,13 +20,24 @@ namespace SDMPro.Tests
         [Fact]
         public void AutomaticCheckOffersTheNewerVersionAndDownloadsIt()
         {
-            Ui.Ini.IniWriteValue("Update", "Auto", "1");
             frmMenu menu = Ui.OpenMenu();
+            Ui.Click(menu, "optionsToolStripMenuItem");
+            frmOptions options = (frmOptions)menu.ActiveMdiChild;
+            options.chkAutoUpdate.Checked = true;
+            Ui.Run(options.btnSave.PerformClick, form =>
+            {
+                form.BeginInvoke((Action)(() =>
+                {
+                    Ui.Pump(() => menu.MdiChildren.OfType<DownloadConfirm>().Any());
+                    form.Close();
+                }));
+                return true;
+            });
             Ui.Ini.IniWriteValue("Update", "Auto", "0");
-            Ui.Pump(() => menu.MdiChildren.Length > 0);
-            DownloadConfirm offer = (DownloadConfirm)menu.MdiChildren.Single();
+            DownloadConfirm offer = menu.MdiChildren.OfType<DownloadConfirm>().Single();
             Assert.Equal("Installed version: 1.0.0.0", offer.lblInstalled.Text);
             Assert.Equal("Offered version: 1.1.0.0", offer.lblOffered.Text);
+            Assert.Equal("A newer version is available.", offer.lblMessage.Text);
             offer.btnDownload.PerformClick();
             string file = Path.Combine(Path.GetTempPath(), "SDMProSetup-1.1.0.0.txt");
             Assert.Equal("The installer was downloaded to " + file, offer.lblMessage.Text);

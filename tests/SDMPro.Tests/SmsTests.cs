@@ -37,6 +37,8 @@ namespace SDMPro.Tests
             Ui.Click(menu, "partyDashboardToolStripMenuItem");
             Ui.Click(menu, "partyDashboardToolStripMenuItem");
             frmPartyDashboard form = (frmPartyDashboard)menu.MdiChildren.Single();
+            Assert.Equal(new object[] { "", null, null }, new[] { form.txtBalance.Text, form.dgvBills.DataSource, form.dgvCheques.DataSource });
+            Assert.DoesNotContain(form.Controls.OfType<Label>(), l => form.Controls.Cast<Control>().Any(c => c != l && c.Bounds.IntersectsWith(l.Bounds)));
             form.cmbParty.Text = party;
             Assert.Equal("250.00", form.txtBalance.Text);
             Assert.Equal("D-1", ((DataTable)form.dgvBills.DataSource).Rows.Cast<DataRow>().Single()["VoucherNo"]);
