@@ -22,9 +22,10 @@ namespace SDMPro
             // returns an empty string.
             request.MaximumAutomaticRedirections = 4;
             request.Credentials = CredentialCache.DefaultCredentials;
+            HttpWebResponse response = null;
             try
             {
-                HttpWebResponse response = (HttpWebResponse)request.GetResponse();
+                response = (HttpWebResponse)request.GetResponse();
                 Stream receiveStream = response.GetResponseStream();
                 // The body is always decoded as UTF-8, whatever charset the server declares.
                 StreamReader readStream = new StreamReader(receiveStream, System.Text.Encoding.UTF8);
@@ -36,6 +37,8 @@ namespace SDMPro
             }
             catch
             {
+                if (response != null)
+                    response.Close();
                 return "";
             }
 
@@ -62,10 +65,10 @@ namespace SDMPro
             {
 
                 List<string> MyStringList = new List<string>();
-                // Picks out "key":value pairs, quoted or not. A value ends at the first quote,
-                // comma or closing brace, nesting is ignored, and pairs keep the order they have
-                // in the reply.
-                string pattern = @"\""(?<key>[^\""]+)\""\:\""?(?<value>[^\"",}]+)\""?\,?";
+                // Picks out "key":value pairs, quoted or not. A value, which may be empty, ends at
+                // the first quote, comma or closing brace, nesting is ignored, and pairs keep the
+                // order they have in the reply.
+                string pattern = @"\""(?<key>[^\""]+)\""\:\""?(?<value>[^\"",}]*)\""?\,?";
                 foreach (Match match in Regex.Matches(sResponse, pattern))
                 {
                     if (match.Success)
@@ -149,7 +152,7 @@ namespace SDMPro
             {
 
                 List<string> MyStringList = new List<string>();
-                string pattern = @"\""(?<key>[^\""]+)\""\:\""?(?<value>[^\"",}]+)\""?\,?";
+                string pattern = @"\""(?<key>[^\""]+)\""\:\""?(?<value>[^\"",}]*)\""?\,?";
                 foreach (Match match in Regex.Matches(sResponse, pattern))
                 {
                     if (match.Success)

@@ -247,6 +247,7 @@ namespace SDMPro
             String Image;
             IniFile ini = new IniFile();
             Image = ini.IniReadValue("Options", "BGImage");
+            System.Drawing.Image previous = this.BackgroundImage;
 
             try
             {
@@ -260,6 +261,8 @@ namespace SDMPro
                 {
                     this.BackgroundImage = System.Drawing.Image.FromFile(AppDomain.CurrentDomain.BaseDirectory + "\\Background\\bgimage.jpg");
                 }
+                if (previous != null)
+                    previous.Dispose();
             }
             catch (Exception) { }
         }
@@ -664,13 +667,14 @@ namespace SDMPro
             vi.error = true;            // Assume an error occurred
             vi.installerUrl = "";
             vi.homeUrl = "";
+            XmlReader xmlReader = null;
             try
             {
                 WebClient web = new WebClient();
                 web.Headers.Add("user-agent", "MyRSSReader/1.0");
                 // CloseInput lets Close below end the response, which otherwise keeps holding one of
                 // the few connections allowed to the feed's host.
-                XmlReader xmlReader = XmlReader.Create(web.OpenRead(Syrodex.UpdatexmlFileUrl), new XmlReaderSettings { CloseInput = true });
+                xmlReader = XmlReader.Create(web.OpenRead(Syrodex.UpdatexmlFileUrl), new XmlReaderSettings { CloseInput = true });
                 xmlReader.MoveToContent();
                 String elementName = "";
                 System.Version latestVersion = null;
@@ -717,14 +721,21 @@ namespace SDMPro
             }
             catch (Exception)
             {
-
+                if (xmlReader != null)
+                    xmlReader.Close();
             }
             DelegateCheckForUpdateFinished method = new DelegateCheckForUpdateFinished(OnCheckForUpdateFinished);
             // Invoke runs OnCheckForUpdateFinished on the UI thread and blocks this worker until
             // it returns. That way the DownloadConfirm child is created on the thread that owns
             // the MDI parent. The struct is passed by value, so the worker shares no state with
-            // the handler.
-            bool retVal = (bool)this.Invoke(method, new object[] { vi });
+            // the handler. If the window has closed meanwhile, there is nothing left to offer.
+            try
+            {
+                bool retVal = (bool)this.Invoke(method, new object[] { vi });
+            }
+            catch (InvalidOperationException) when (!this.IsHandleCreated)
+            {
+            }
         }
 
         public bool OnCheckForUpdateFinished(DownloadedVersionInfo versionInfo)
@@ -1158,9 +1169,9 @@ namespace SDMPro
                     e.Cancel = true;
                 }
             }
-            // Same Status reset as sign-out. It runs whenever a user is logged in as the window
-            // closes.
-            if (UserPolicies.IsLoggedIn == true)
+            // Same Status reset as sign-out. It runs when a user is logged in and the window does
+            // close.
+            if (UserPolicies.IsLoggedIn == true && !e.Cancel)
             {
                 Program.Connection.CommandText = "update UserAccount set Status='' where UserID=" + UserPolicies.UserID;
                 Program.Connection.ExecuteNonQuery();

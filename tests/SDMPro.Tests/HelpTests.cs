@@ -1,6 +1,8 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Threading;
 using System.Windows.Forms;
 using Microsoft.Win32;
 using Xunit;
@@ -43,6 +45,27 @@ namespace SDMPro.Tests
             Assert.Equal("The installer was downloaded to " + file, offer.lblMessage.Text);
             Assert.Contains("installer", File.ReadAllText(file));
             Ui.Close(menu);
+
+            object crash = null;
+            UnhandledExceptionEventHandler crashed = (sender, e) => crash = e.ExceptionObject;
+            AppDomain.CurrentDomain.UnhandledException += crashed;
+            HttpListener feed = new HttpListener();
+            feed.Prefixes.Add("http://localhost:18096/");
+            feed.Start();
+            IAsyncResult asked = feed.BeginGetContext(null, null);
+            string url = Ui.Ini.IniReadValue("Update", "Url");
+            Ui.Ini.IniWriteValue("Update", "Url", "http://localhost:18096/appinfo.xml");
+            Ui.Ini.IniWriteValue("Update", "Auto", "1");
+            menu = Ui.OpenMenu();
+            Ui.Ini.IniWriteValue("Update", "Auto", "0");
+            Ui.Ini.IniWriteValue("Update", "Url", url);
+            Assert.True(asked.AsyncWaitHandle.WaitOne(60000));
+            Ui.Close(menu);
+            feed.EndGetContext(asked).Response.Close();
+            Assert.True(Ui.Get<Thread>(menu, "m_WorkerThread").Join(60000));
+            feed.Stop();
+            AppDomain.CurrentDomain.UnhandledException -= crashed;
+            Assert.Null(crash);
         }
 
         [Fact]

@@ -78,6 +78,9 @@ namespace SDMPro.Tests
             Assert.Equal("\n\r 9000000000, Status: Sent\n\r 9000000010, Status: Sent\n\r 9000000020, Status: Sent\n\r+3...", GetWebResponse.ResponseMSG(statuses));
             Assert.Equal("\n\r 400, Status: bad", GetWebResponse.ResponseMSG("{\"responseCode\":\"400\",\"response\":\"bad\"}"));
             Assert.Equal("\n\r Transactional: 99", GetWebResponse.ResponseMSG("[{\"routeBalance\":\"99\",\"routeName\":\"Transactional\"}]"));
+            string emptyBalance = "[{\"routeBalance\":\"\",\"routeName\":\"Transactional\"},{\"routeBalance\":\"50\",\"routeName\":\"Promotional\"}]";
+            Assert.Equal("\n\r Transactional: \n\r Promotional: 50", GetWebResponse.ResponseMSG(emptyBalance));
+            Assert.Equal(new[] { "\n\r 9000000000, Status: " }, Ui.Run(() => GetWebResponse.Response("[{\"mobileNumber\":\"9000000000\",\"status\":\"\"}]")));
             Assert.Equal("Something went wrong!\r\nGateway down", GetWebResponse.ResponseMSG("Gateway down"));
             Assert.Equal("Something went wrong!\r\n{}", GetWebResponse.ResponseMSG("{}"));
         }
