@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Net;
 using System.IO;
 using System.Text;
-using System.Web.Script.Serialization;
 using System.Text.RegularExpressions;
 using System.Collections.Generic;
 
@@ -57,14 +56,11 @@ namespace SDMPro
         /// </summary>
         internal static void Response(string sResponse)
         {
-            var JSONpar = new JavaScriptSerializer();
             string S = "";
             List<StringValues> Balance = new List<StringValues>();
             List<StringValues> Status = new List<StringValues>();
             if (IsJson(sResponse))
             {
-
-                List<string> MyStringList = new List<string>();
                 // Picks out "key":value pairs, quoted or not. A value, which may be empty, ends at
                 // the first quote, comma or closing brace, nesting is ignored, and pairs keep the
                 // order they have in the reply.
@@ -144,14 +140,11 @@ namespace SDMPro
 
         internal static string ResponseMSG(string sResponse)
         {
-            var JSONpar = new JavaScriptSerializer();
             string S = "";
             List<StringValues> Balance = new List<StringValues>();
             List<StringValues> Status = new List<StringValues>();
             if (IsJson(sResponse))
             {
-
-                List<string> MyStringList = new List<string>();
                 string pattern = @"\""(?<key>[^\""]+)\""\:\""?(?<value>[^\"",}]*)\""?\,?";
                 foreach (Match match in Regex.Matches(sResponse, pattern))
                 {
