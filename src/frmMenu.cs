@@ -149,7 +149,7 @@ namespace SDMPro
             //Check Database Version
             try
             {
-                Program.Connection.CommandText = string.Format("SELECT * FROM DataVer");
+                Program.Connection.CommandText = "SELECT * FROM DataVer";
                 DataTable vDt = new DataTable();
                 Program.Connection.FillDataTable(vDt);
                 if (vDt.Rows.Count > 0)
@@ -458,9 +458,9 @@ namespace SDMPro
                     return;
                 }
             }
-            frmPartyDashboard vCheckNotification = new frmPartyDashboard();
-            vCheckNotification.MdiParent = this;
-            vCheckNotification.Show();
+            frmPartyDashboard vPartyDashboard = new frmPartyDashboard();
+            vPartyDashboard.MdiParent = this;
+            vPartyDashboard.Show();
         }
 
 
@@ -571,8 +571,8 @@ namespace SDMPro
 
         void ChangePassword_Clicked(object sender, EventArgs e)
         {
-            frmChangePassword vUserAccount = new frmChangePassword();
-            vUserAccount.ShowDialog();
+            frmChangePassword vChangePassword = new frmChangePassword();
+            vChangePassword.ShowDialog();
         }
 
         void Settings_Clicked(object sender, EventArgs e)
@@ -731,7 +731,7 @@ namespace SDMPro
             // the handler. If the window has closed meanwhile, there is nothing left to offer.
             try
             {
-                bool retVal = (bool)this.Invoke(method, new object[] { vi });
+                this.Invoke(method, new object[] { vi });
             }
             catch (InvalidOperationException) when (!this.IsHandleCreated)
             {
@@ -790,7 +790,6 @@ namespace SDMPro
 
         private void btnAdd_Click(object sender, EventArgs e)
         {
-            Form frm = ActiveMdiChild;
             if (this.ActiveMdiChild != null)
             {
                 foreach (Control myControl in ActiveMdiChild.Controls)
