@@ -27,17 +27,16 @@ namespace SDMPro
     }
 
     /// <summary>
-    /// MobileNumber is stored in _messageNumber. MessageParts is null until assigned, so check it
-    /// before iterating.
+    /// MessageParts is null until assigned, so check it before iterating.
     /// </summary>
     public class MessageData
     {
-        private string _messageNumber;
+        private string _mobileNumber;
         private List<MessagePart> _messageParts;
         public string MobileNumber
         {
-            get { return _messageNumber; }
-            set { _messageNumber = value; }
+            get { return _mobileNumber; }
+            set { _mobileNumber = value; }
         }
         public List<MessagePart> MessageParts
         {
