@@ -1,6 +1,4 @@
-using SDMPro;
 using System;
-using System.Linq;
 public static class vitsolhlp
 {
     /// <summary>
@@ -11,9 +9,9 @@ public static class vitsolhlp
     public static string[] GetNestedString(this string str, string start, string end)
     {
         int n = 0;
-        for (int i = 0; i < str.Count(); i++)
+        for (int i = 0; i < str.Length; i++)
         {
-            if (str.Count() - 1 > i)
+            if (str.Length - 1 > i)
             {
                 if (str[i].ToString() + str[i + 1].ToString() == start + start)
                 {
