@@ -51,10 +51,18 @@ namespace SDMPro
             public string value;
         }
         /// <summary>
-        /// Builds the summary and shows it in a message box. ResponseMSG returns the same text
-        /// instead of showing it, so parsing changes must be made in both.
+        /// Shows the summary that ResponseMSG builds in a message box.
         /// </summary>
         internal static void Response(string sResponse)
+        {
+            MessageBox.Show(ResponseMSG(sResponse), "SMS Info", MessageBoxButtons.OK, MessageBoxIcon.Information);
+        }
+
+        /// <summary>
+        /// Builds the summary of a gateway reply: delivery statuses, else route balances, else the
+        /// reply itself after "Something went wrong!".
+        /// </summary>
+        internal static string ResponseMSG(string sResponse)
         {
             string S = "";
             List<StringValues> Balance = new List<StringValues>();
@@ -133,77 +141,6 @@ namespace SDMPro
             {
                 // Non-JSON input also ends here, and the earlier text is replaced by the same
                 // message.
-                S = string.Format("Something went wrong!\r\n{0}", sResponse);
-            }
-            MessageBox.Show(S, "SMS Info", MessageBoxButtons.OK, MessageBoxIcon.Information);
-        }
-
-        internal static string ResponseMSG(string sResponse)
-        {
-            string S = "";
-            List<StringValues> Balance = new List<StringValues>();
-            List<StringValues> Status = new List<StringValues>();
-            if (IsJson(sResponse))
-            {
-                string pattern = @"\""(?<key>[^\""]+)\""\:\""?(?<value>[^\"",}]*)\""?\,?";
-                foreach (Match match in Regex.Matches(sResponse, pattern))
-                {
-                    if (match.Success)
-                    {
-                        var stringValues = new StringValues();
-                        if (match.Groups["key"].Value == "routeBalance" || match.Groups["key"].Value == "routeName")
-                        {
-                            stringValues.key = match.Groups["key"].Value;
-                            stringValues.value = match.Groups["value"].Value;
-                            Balance.Add(stringValues);
-                        }
-                        if (match.Groups["key"].Value == "mobileNumber" || match.Groups["key"].Value == "status")
-                        {
-                            stringValues.key = match.Groups["key"].Value;
-                            stringValues.value = match.Groups["value"].Value;
-                            Status.Add(stringValues);
-                        }
-                        if (match.Groups["key"].Value == "responseCode" || match.Groups["key"].Value == "response")
-                        {
-                            stringValues.key = match.Groups["key"].Value;
-                            stringValues.value = match.Groups["value"].Value;
-                            Status.Add(stringValues);
-                        }
-                    }
-                }
-            }
-            else
-                S = string.Format("Something went wrong!\r\n{0}", sResponse);
-            if (Status.Count > 0)
-            {
-                var End = Status.Count;
-                if (Status.Count > 6)
-                    End = 5;
-                for (var i = 0; End > i; i++)
-                {
-                    S += "\n\r ";
-                    S += Status[i].value;
-                    i++;
-                    S += ", Status: ";
-                    S += Status[i].value;
-                }
-                if (Status.Count > 6)
-                    S += string.Format("\n\r+{0}...", Status.Count - 5);
-            }
-            else if (Balance.Count > 0)
-            {
-                for (var i = 0; Balance.Count > i; i++, i++)
-                {
-                    i++;
-                    S += "\n\r ";
-                    S += Balance[i].value;
-                    i--;
-                    S += ": ";
-                    S += Balance[i].value;
-                }
-            }
-            else
-            {
                 S = string.Format("Something went wrong!\r\n{0}", sResponse);
             }
             return S;
